@@ -24,7 +24,9 @@ namespace Agenda {
             if (((Width > 0) && (Height == 0))) {
                 Height = Convert.ToInt32(((float) Width / (float) (image.Width) * image.Height));
             }
-            return image.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
+            using (image) {
+                return image.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
+            }
         }
 
         /// <summary> The IUSES THE "FromStream" TO SET THE IMAGE (SO DON'T FORGET THAT THE PICTURE MUST BE SET TO EMBEDDED RESOURCE!!!! </summary>
@@ -42,7 +44,9 @@ namespace Agenda {
                 System.Drawing.Image rv = System.Drawing.Image.FromStream(ResourceAssembly.GetManifestResourceStream("xpResources." + strImageName.ToLower()));
                 if (AsLogo) {
                     // A logo is always 16×16, whatever the source's proportions.
-                    rv = rv.GetThumbnailImage(16, 16, null, IntPtr.Zero);
+                    using (System.Drawing.Image original = rv) {
+                        rv = original.GetThumbnailImage(16, 16, null, IntPtr.Zero);
+                    }
                 }
                 return rv;
             } catch {
