@@ -18,11 +18,11 @@ namespace Agenda {
             // Only the missing side is derived, keeping proportions. For example, a 200×100 image
             // asked for Height 50 gets Width 50 / 100 * 200 = 100. When both sides are given, they
             // are used as they stand.
-            if (((Height > 0) & (Width == 0))) {
-                Width = Convert.ToInt32(((float) Height / (float) (image.Height) * image.Width));
+            if (Height > 0 && Width == 0) {
+                Width = Convert.ToInt32((float) Height / image.Height * image.Width);
             }
-            if (((Width > 0) && (Height == 0))) {
-                Height = Convert.ToInt32(((float) Width / (float) (image.Width) * image.Height));
+            if (Width > 0 && Height == 0) {
+                Height = Convert.ToInt32((float) Width / image.Width * image.Height);
             }
             using (image) {
                 return image.GetThumbnailImage(Width, Height, null, IntPtr.Zero);
